@@ -34,7 +34,6 @@ namespace dorretro
             }
 
             InitializeComponent();
-            this.Load += new EventHandler(Form1_Load); // เพิ่ม event handler สำหรับ Form1_Load
 
             // Dark Theme
             Color bgColor = Color.FromArgb(32, 34, 37);
