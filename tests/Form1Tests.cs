@@ -62,6 +62,7 @@ namespace Security.Tests
             Form1 form = null;
 
             List<string> shown = ClosingDialogs(() => form = new Form1());
+            Application.DoEvents(); // takes the quit that Application.Exit left, so the next test's message box stays open
 
             Assert.Equal(new[] { "License Validation" }, shown);
             Assert.Empty(form.Controls);
