@@ -408,6 +408,7 @@ namespace dorretro
                 {
                     try
                     {
+                        btnOpenFile.Enabled = false; // ปิดปุ่มระหว่างแสดง Hex View เพื่อไม่ให้กดซ้ำ
                         currentFileBytes = File.ReadAllBytes(openFileDialog.FileName);
 
                         if (currentFileBytes.Length != SIZE_1536KB)
@@ -418,8 +419,8 @@ namespace dorretro
                             return;
                         }
 
-                        btnSaveFile.Enabled = true;
-                        btnModifyFile.Enabled = true;
+                        btnSaveFile.Enabled = false;
+                        btnModifyFile.Enabled = false;
 
                         // Clear previous data
                         txtHexView.Clear();
@@ -468,12 +469,18 @@ namespace dorretro
 
                         // Final update
                         txtHexView.AppendText(sb.ToString());
+                        btnSaveFile.Enabled = true;
+                        btnModifyFile.Enabled = true;
                     }
                     catch (Exception ex)
                     {
                         MessageBox.Show($"Error reading file: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         btnSaveFile.Enabled = false;
                         btnModifyFile.Enabled = false;
+                    }
+                    finally
+                    {
+                        btnOpenFile.Enabled = true;
                     }
                 }
             }
