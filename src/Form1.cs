@@ -514,7 +514,7 @@ namespace dorretro
 
         private void ModifySpecificAddress()
         {
-            Dictionary<int, byte[]> expectedBytesDict = new Dictionary<int, byte[]>
+            Dictionary<int, byte[]> patchBytesDict = new Dictionary<int, byte[]>
             {
                 { 0x5C24, new byte[6] },
                 { 0x5C92, new byte[6] },
@@ -776,15 +776,15 @@ namespace dorretro
 
             };
 
-            // เขียนข้อมูลใน expectedBytesDict ลงในไฟล์ตามตำแหน่ง
-            foreach (var entry in expectedBytesDict)
+            // เขียนข้อมูลใน patchBytesDict ลงในไฟล์ตามตำแหน่ง
+            foreach (var entry in patchBytesDict)
             {
                 int offset = entry.Key;
-                byte[] expectedBytes = entry.Value;
+                byte[] patchBytes = entry.Value;
 
-                for (int i = 0; i < expectedBytes.Length; i++)
+                for (int i = 0; i < patchBytes.Length; i++)
                 {
-                    currentFileBytes[offset + i] = expectedBytes[i];
+                    currentFileBytes[offset + i] = patchBytes[i];
                 }
             }
 
