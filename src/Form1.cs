@@ -137,13 +137,13 @@ namespace dorretro
         // ตรวจสอบข้อมูลไฟล์
         private bool CheckFileValidity()
         {
-            Dictionary<int, byte[]> sectionBounds = new Dictionary<int, byte[]>
+            Dictionary<int, byte[]> expectedBytesDict = new Dictionary<int, byte[]>
             {
                 { 0x16948, new byte[] { 0x00, 0x05, 0x00, 0x05, 0x0a, 0x00, 0x00, 0x00, 0x00, 0x03, 0x00, 0x04, 0x00, 0x05 } },
                 { 0x43250, new byte[] { 0x80, 0x00, 0xd8, 0xff, 0x80, 0x00, 0x80, 0x00, 0x80, 0x00, 0x80, 0x00 } }
             };
 
-            foreach (var section in sectionBounds)
+            foreach (var section in expectedBytesDict)
             {
                 int offset = section.Key;
                 byte[] expectedBytes = section.Value;
