@@ -788,10 +788,7 @@ namespace dorretro
                 }
             }
 
-            byte[] modifiedFileBytes = new byte[currentFileBytes.Length];
-            Array.Copy(currentFileBytes, modifiedFileBytes, currentFileBytes.Length);
-
-            File.WriteAllBytes(modifiedFilePath, modifiedFileBytes);
+            File.WriteAllBytes(modifiedFilePath, currentFileBytes);
 
             MessageBox.Show("แก้ไขไฟล์สำเร็จ", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
